@@ -7,6 +7,7 @@ using System.Reflection;
 
 namespace Aldatra.Galil_ACE
 {
+    [BepInPlugin("Aldatra.Galil_ACE", "Galil_ACE", "1.0.0")]
     public class Galil_ACEPlugin: BaseUnityPlugin
     {
         public static ManualLogSource Logger;
