@@ -22,7 +22,7 @@ namespace Aldatra.Galil_ACE
 
         private void LoadAssets()
         {
-            // Registers the plugin directory under this identifier; only the fourth-from-last
+            // Registers the plugin directory under this identifier; only the second-from-last
             // argument is set, the others are left empty.
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Aldatra.Galil_ACE", "", "", "bingus_ace", "");
             // Preloads assets from the bundle file beside this assembly.
