@@ -5,11 +5,6 @@ using System.Reflection;
 
 public class Galil_ACEPlugin : BaseUnityPlugin
 {
-      
-    public Galil_ACEPlugin()
-    {
-    }
-
     /// <summary>
     /// Unity calls Awake by reflection, hence the attribute.
     /// </summary>
