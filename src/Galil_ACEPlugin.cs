@@ -22,6 +22,6 @@ public class Galil_ACEPlugin : BaseUnityPlugin
     /// <summary>
     /// The folder holding this DLL, so the rifle's bundles must ship beside it.
     /// </summary>
-    private static string BasePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
+    private static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
 }
