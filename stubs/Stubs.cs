@@ -30,7 +30,7 @@ namespace OtherLoader
     {
         public static readonly List<string> Queued = new List<string>();
 
-        public static void RegisterDirectLoad(string folderPath, string guid, string dependancies, string loadFirst, string loadAny, string loadLast)
+        public static void RegisterDirectLoad(string folderPath, string guid, string dependencies, string loadFirst, string loadAny, string loadLast)
         {
             foreach (var name in (loadFirst + "," + loadAny + "," + loadLast).Split(','))
             {
